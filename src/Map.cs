@@ -24,7 +24,7 @@ namespace ZombieEditor
 
         public void Save(string filename)
         {
-            using (FileStream fs = File.OpenWrite(filename))
+            using (FileStream fs = File.Create(filename))
             {
                 Save(fs);
             }
