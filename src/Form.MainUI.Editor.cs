@@ -27,7 +27,7 @@ namespace ZombieEditor
             TilePicker.Items.Clear();
 
             // Slots 0–255 cover every byte tile value; slot 256 is the filler drawn outside the
-            // map. A file named outside 0–256 throws IndexOutOfRangeException.
+            // map. A file named outside 0–256 is skipped.
             Tiles = new Image[256 + 1];
 
             string[] tilebmps = Directory.GetFiles(Path.Combine(Application.StartupPath, TileDirectory), "*.gif");
@@ -36,7 +36,7 @@ namespace ZombieEditor
             {
                 string filename = tilebmps[i];
                 int tilenum = 0;
-                if (int.TryParse(Path.GetFileNameWithoutExtension(filename), out tilenum))
+                if (int.TryParse(Path.GetFileNameWithoutExtension(filename), out tilenum) && tilenum >= 0 && tilenum < Tiles.Length)
                 {
                     if (Tiles[tilenum] != null)
                         Tiles[tilenum].Dispose();
@@ -51,11 +51,11 @@ namespace ZombieEditor
             {
                 if (Tiles[i] == null)
                 {
-                    // Every slot gets an image so Paint never draws null, but placeholders stay
-                    // out of the picker.
+                    // Every slot gets an image so Paint never draws null, but placeholders and
+                    // the filler stay out of the picker.
                     Tiles[i] = Properties.Resources.MissingTile;
                 }
-                else
+                else if (i < 256)
                 {
                     TileImageList.Images.Add(Tiles[i]);
 

@@ -57,13 +57,20 @@ namespace ZombieEditor
         public void Load(Stream stream)
         {
             BinaryReader writer = new BinaryReader(stream);
-            height = writer.ReadInt32();
-            width = writer.ReadInt32();
-            data = new byte[height][];
-            for (int y = 0; y < height; y++)
+            // The whole file is read and its sizes checked before the map changes, so a file that
+            // fails to load leaves the map as it was.
+            int newHeight = writer.ReadInt32();
+            int newWidth = writer.ReadInt32();
+            if (newHeight < 1 || newWidth < 1)
+                throw new InvalidDataException("Width and height must be at least 1.");
+            byte[][] newData = new byte[newHeight][];
+            for (int y = 0; y < newHeight; y++)
             {
-                data[y] = writer.ReadBytes(width);
+                newData[y] = writer.ReadBytes(newWidth);
             }
+            height = newHeight;
+            width = newWidth;
+            data = newData;
             // Assigning the sizes to themselves raises both change events and pads any row shorter
             // than width.
             Width = Width;

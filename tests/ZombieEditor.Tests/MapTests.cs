@@ -60,13 +60,17 @@ namespace ZombieEditor.Tests
         }
 
         [Fact]
-        public void LoadOfAnEmptyFileThrowsAndKeepsTheMap()
+        public void LoadOfABrokenFileThrowsAndKeepsTheMap()
         {
             var map = new Map();
             map.Width = 5;
             map[1, 1] = 2;
             Assert.ThrowsAny<IOException>(() => map.Load(new MemoryStream()));
+            // A height alone, and sizes of 0.
+            foreach (var bytes in new[] { new byte[] { 20, 0, 0, 0 }, new byte[8] })
+                Assert.ThrowsAny<Exception>(() => map.Load(new MemoryStream(bytes)));
             Assert.Equal(5, map.Width);
+            Assert.Equal(16, map.Height);
             Assert.Equal(2, map[1, 1]);
         }
     }
