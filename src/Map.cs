@@ -56,17 +56,17 @@ namespace ZombieEditor
 
         public void Load(Stream stream)
         {
-            BinaryReader writer = new BinaryReader(stream);
+            BinaryReader reader = new BinaryReader(stream);
             // The whole file is read and its sizes checked before the map changes, so a file that
             // fails to load leaves the map as it was.
-            int newHeight = writer.ReadInt32();
-            int newWidth = writer.ReadInt32();
+            int newHeight = reader.ReadInt32();
+            int newWidth = reader.ReadInt32();
             if (newHeight < 1 || newWidth < 1)
                 throw new InvalidDataException("Width and height must be at least 1.");
             byte[][] newData = new byte[newHeight][];
             for (int y = 0; y < newHeight; y++)
             {
-                newData[y] = writer.ReadBytes(newWidth);
+                newData[y] = reader.ReadBytes(newWidth);
             }
             height = newHeight;
             width = newWidth;
