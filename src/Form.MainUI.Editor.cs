@@ -41,9 +41,7 @@ namespace ZombieEditor
                     if (Tiles[tilenum] != null)
                         Tiles[tilenum].Dispose();
 
-                    var imgTile = new Bitmap(filename);
-
-                    Tiles[tilenum] = imgTile;
+                    Tiles[tilenum] = new Bitmap(filename);
                 }
             }
 
@@ -81,8 +79,7 @@ namespace ZombieEditor
                     Point maploc = new Point(rx / 32 + editorScrollOffset.X, ry / 32 + editorScrollOffset.Y);
                     if (maploc.X >= 0 && maploc.X < CurrentMap.Width && maploc.Y >= 0 && maploc.Y < CurrentMap.Height)
                     {
-                        var nowtile = CurrentMap[rx / 32 + editorScrollOffset.X, ry / 32 + editorScrollOffset.Y];
-                        e.Graphics.DrawImage(Tiles[nowtile], rx, ry);
+                        e.Graphics.DrawImage(Tiles[CurrentMap[maploc.X, maploc.Y]], rx, ry);
                     }
                     else
                     {
