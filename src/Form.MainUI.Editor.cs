@@ -11,7 +11,7 @@ namespace ZombieEditor
         const string TileDirectory = "Tiles";
         const string MapFileExtension = "zdx";
 
-        private Map CurrentMap = new Map();
+        private Map CurrentMap;
 
         Image[] Tiles;
 
